@@ -71,6 +71,8 @@ namespace renlaVio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809351)]
         public virtual extern bool SendTrigger();
+        
+        public virtual extern event __obj_PIPE_ChangedEventHandler Changed;
     }
     #pragma warning restore 108
     
@@ -220,6 +222,8 @@ namespace renlaVio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809380)]
         public virtual extern bool FindNext();
+        
+        public virtual extern event __obj_LIST_ChangedEventHandler Changed;
     }
     #pragma warning restore 108
     
@@ -257,6 +261,8 @@ namespace renlaVio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         public virtual extern void FireChanged();
+        
+        public virtual extern event __var_DOUBLE_ChangedEventHandler Changed;
     }
     #pragma warning restore 108
     
@@ -294,6 +300,8 @@ namespace renlaVio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         public virtual extern void FireChanged();
+        
+        public virtual extern event __var_INTEGER_ChangedEventHandler Changed;
     }
     #pragma warning restore 108
     
@@ -331,6 +339,8 @@ namespace renlaVio
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
         public virtual extern void FireChanged();
+        
+        public virtual extern event __var_STRING_ChangedEventHandler Changed;
     }
     #pragma warning restore 108
     
