@@ -16,7 +16,7 @@ namespace renlaVio.Stubs {
         private const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         private readonly EventInfo m_Changed;
         private readonly ComEventInterfaceAttribute m_Events;
-        private readonly StandInConnectionPoint m_ConnectionPoint = new StandInConnectionPoint();
+        private readonly StandInConnectionPoint m_ConnectionPoint;
         private object m_Provider;
 
         /// <summary>
@@ -27,11 +27,12 @@ namespace renlaVio.Stubs {
         {
             m_Changed = eventInterface.GetEvent("Changed");
             m_Events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+            m_ConnectionPoint = new StandInConnectionPoint(m_Events.SourceInterface);
         }
 
         public void FireChanged()
         {
-            m_ConnectionPoint.Notify(m_Events.SourceInterface);
+            m_ConnectionPoint.Notify();
         }
 
         /// <summary>
@@ -116,7 +117,13 @@ namespace renlaVio.Stubs {
     public sealed class StandInConnectionPoint : IConnectionPoint
     {
         private readonly Dictionary<int, object> m_Sinks = new Dictionary<int, object>();
+        private readonly MethodInfo m_Changed;
         private int m_LastCookie;
+
+        internal StandInConnectionPoint(Type sourceInterface)
+        {
+            m_Changed = Array.Find(sourceInterface.GetMethods(), method => ((DispIdAttribute)Attribute.GetCustomAttribute(method, typeof(DispIdAttribute))).Value == 1);
+        }
 
         public void Advise(object pUnkSink, out int pdwCookie)
         {
@@ -135,9 +142,8 @@ namespace renlaVio.Stubs {
             }
         }
 
-        internal void Notify(Type sourceInterface)
+        internal void Notify()
         {
-            MethodInfo changed = Array.Find(sourceInterface.GetMethods(), method => ((DispIdAttribute)Attribute.GetCustomAttribute(method, typeof(DispIdAttribute))).Value == 1);
             object[] sinks;
             lock (m_Sinks)
             {
@@ -146,7 +152,7 @@ namespace renlaVio.Stubs {
             }
             foreach (object sink in sinks)
             {
-                changed.Invoke(sink, null);
+                m_Changed.Invoke(sink, null);
             }
         }
 
