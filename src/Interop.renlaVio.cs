@@ -73,9 +73,9 @@ namespace renlaVio {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             Guid tmpGUID = new Guid(new byte[] {
-            (byte)0x86, (byte)0xC4, (byte)0xDA, (byte)0x75, (byte)0x54, (byte)0xCD, (byte)0x79, (byte)0x49, (byte)0xBF, (byte)0xBC, (byte)0xFB, (byte)0x6D, (byte)0xC2, (byte)0xA8, (byte)0xAD, (byte)0xC8});
+            0x86, 0xC4, 0xDA, 0x75, 0x54, 0xCD, 0x79, 0x49, 0xBF, 0xBC, 0xFB, 0x6D, 0xC2, 0xA8, 0xAD, 0xC8});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(RetVal));
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -211,9 +211,9 @@ namespace renlaVio {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             Guid tmpGUID = new Guid(new byte[] {
-            (byte)0xCB, (byte)0xD8, (byte)0x49, (byte)0x78, (byte)0xD6, (byte)0xEA, (byte)0x31, (byte)0x44, (byte)0x8F, (byte)0xAE, (byte)0x7E, (byte)0x11, (byte)0xA0, (byte)0x6E, (byte)0x82, (byte)0x28});
+            0xCB, 0xD8, 0x49, 0x78, 0xD6, 0xEA, 0x31, 0x44, 0x8F, 0xAE, 0x7E, 0x11, 0xA0, 0x6E, 0x82, 0x28});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(RetVal));
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -325,9 +325,9 @@ namespace renlaVio {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             Guid tmpGUID = new Guid(new byte[] {
-            (byte)0xDB, (byte)0x57, (byte)0xD8, (byte)0x4A, (byte)0xD1, (byte)0x9D, (byte)0x03, (byte)0x41, (byte)0x81, (byte)0x3D, (byte)0xC5, (byte)0xC6, (byte)0x99, (byte)0xDC, (byte)0x52, (byte)0x54});
+            0xDB, 0x57, 0xD8, 0x4A, 0xD1, 0x9D, 0x03, 0x41, 0x81, 0x3D, 0xC5, 0xC6, 0x99, 0xDC, 0x52, 0x54});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(RetVal));
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -438,9 +438,9 @@ namespace renlaVio {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             Guid tmpGUID = new Guid(new byte[] {
-            (byte)0xF3, (byte)0x78, (byte)0x35, (byte)0x3E, (byte)0x49, (byte)0x3D, (byte)0xDB, (byte)0x4F, (byte)0x92, (byte)0x39, (byte)0x4D, (byte)0x1C, (byte)0x5C, (byte)0x94, (byte)0xAA, (byte)0xB8});
+            0xF3, 0x78, 0x35, 0x3E, 0x49, 0x3D, 0xDB, 0x4F, 0x92, 0x39, 0x4D, 0x1C, 0x5C, 0x94, 0xAA, 0xB8});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(RetVal));
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -551,9 +551,9 @@ namespace renlaVio {
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             Guid tmpGUID = new Guid(new byte[] {
-            (byte)0x4C, (byte)0xD4, (byte)0xFD, (byte)0xFC, (byte)0xB2, (byte)0xD3, (byte)0x34, (byte)0x42, (byte)0x90, (byte)0xF9, (byte)0x75, (byte)0x2A, (byte)0xA4, (byte)0xF4, (byte)0xAE, (byte)0x26});
+            0x4C, 0xD4, 0xFD, 0xFC, 0xB2, 0xD3, 0x34, 0x42, 0x90, 0xF9, 0x75, 0x2A, 0xA4, 0xF4, 0xAE, 0x26});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(RetVal));
+            m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>
@@ -637,7 +637,7 @@ namespace renlaVio {
     [ComImport]
     [Guid("347CB78D-0CB9-4DBF-98B7-2B31505722B9")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)))]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class FunctionsClass : _Functions, Functions
     {
         /// <summary>
@@ -693,7 +693,7 @@ namespace renlaVio {
     /// one, so the two must stay in step.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("6D6BCDAD-C468-4D5A-AA95-99BC2CDDC9FE")]
     public interface _Functions
     {
@@ -729,8 +729,8 @@ namespace renlaVio {
     /// </summary>
     [ComImport]
     [Guid("4AD857DB-9DD1-4103-813D-C5C699DC5254")]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __obj_LIST
     {
         [DispId(1)]
@@ -749,9 +749,9 @@ namespace renlaVio {
     /// advised pipe sink.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("FCFDD44C-D3B2-4234-90F9-752AA4F4AE26")]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __obj_PIPE
     {
         [DispId(1)]
@@ -766,8 +766,8 @@ namespace renlaVio {
     /// sink helper.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("7849D8CB-EAD6-4431-8FAE-7E11A06E8228")]
     public interface __var_DOUBLE
     {
@@ -783,8 +783,8 @@ namespace renlaVio {
     /// sink helper.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("75DAC486-CD54-4979-BFBC-FB6DC2A8ADC8")]
     public interface __var_INTEGER
     {
@@ -801,8 +801,8 @@ namespace renlaVio {
     /// </summary>
     [ComImport]
     [Guid("3E3578F3-3D49-4FDB-9239-4D1C5C94AAB8")]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __var_STRING
     {
         [DispId(1)]
