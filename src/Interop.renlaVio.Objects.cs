@@ -12,12 +12,12 @@ namespace renlaVio
     
     
     /// <summary>
-    /// TypeLibType 4304 combines the FHidden, FDual, FNonExtensible and FDispatchable flags. With
+    /// TypeLibType combines the FHidden, FDual, FNonExtensible and FDispatchable flags. With
     /// ComImport and no InterfaceType attribute, the interface is treated as dual, so the runtime
     /// binds calls to vtable slots in declaration order. Reordering or inserting members would send
     /// calls to the wrong native slots.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("5BC0D3B5-400F-4BD6-ABBF-5C10894E3B93")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _obj_PIPE
@@ -47,7 +47,7 @@ namespace renlaVio
     /// </summary>
     [System.Runtime.InteropServices.ComSourceInterfaces("renlaVio.__obj_PIPE\x0\x0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("79FDEA18-00CD-4AFC-B398-A571FB392366")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class obj_PIPEClass : _obj_PIPE, obj_PIPE, __obj_PIPE_Event
@@ -56,7 +56,7 @@ namespace renlaVio
         /// <summary>
         /// The class names __obj_PIPE as its outgoing event interface; the attribute string is a
         /// null-separated name list ending in a double null. ClassInterfaceType.None means callers
-        /// reach members through the implemented interfaces, and TypeLibType 2 is FCanCreate, so
+        /// reach members through the implemented interfaces, and TypeLibType is FCanCreate, so
         /// new obj_PIPEClass() creates the COM object from the class Guid. This extern member keeps
         /// the interface's DispId.
         /// </summary>
@@ -80,7 +80,7 @@ namespace renlaVio
     /// As with _obj_PIPE, member order fixes the native slot each call uses. The DispIds run
     /// consecutively from FireChanged to FindNext and must match obj_LISTClass.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8839EE1A-07E5-466B-B464-33376149753B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _obj_LIST
@@ -159,7 +159,7 @@ namespace renlaVio
     /// </summary>
     [System.Runtime.InteropServices.ComSourceInterfaces("renlaVio.__obj_LIST\x0\x0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("281DFCC7-11C6-487D-BF0F-9A0F0A015751")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class obj_LISTClass : _obj_LIST, obj_LIST, __obj_LIST_Event
@@ -167,7 +167,7 @@ namespace renlaVio
         
         /// <summary>
         /// Implements _obj_LIST with extern members whose DispIds repeat the interface's.
-        /// TypeLibType 2 is FCanCreate, and the class Guid is what new obj_LISTClass() passes to
+        /// TypeLibType is FCanCreate, and the class Guid is what new obj_LISTClass() passes to
         /// COM to create the object. Events come through __obj_LIST, named in ComSourceInterfaces.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -231,7 +231,7 @@ namespace renlaVio
     /// Carries only FireChanged. The three variable interfaces all give FireChanged DispId
     /// 1610809349, which causes no clash because each DispId is looked up within its own interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("878823E5-293E-46CF-9925-1374404A4B36")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _var_DOUBLE
@@ -248,15 +248,15 @@ namespace renlaVio
     /// </summary>
     [System.Runtime.InteropServices.ComSourceInterfaces("renlaVio.__var_DOUBLE\x0\x0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("2505F192-1076-421D-B7AE-924FACD321F3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class var_DOUBLEClass : _var_DOUBLE, var_DOUBLE, __var_DOUBLE_Event
     {
         
         /// <summary>
-        /// Like the list and pipe classes, this uses ClassInterfaceType.None and TypeLibType 2
-        /// (FCanCreate), with __var_DOUBLE as the event source.
+        /// Like the list and pipe classes, this uses ClassInterfaceType.None and TypeLibType
+        /// FCanCreate, with __var_DOUBLE as the event source.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809349)]
@@ -266,7 +266,7 @@ namespace renlaVio
     }
     #pragma warning restore 108
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E255C803-A731-4F83-9FCA-710E3662DD59")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _var_INTEGER
@@ -287,7 +287,7 @@ namespace renlaVio
     /// </summary>
     [System.Runtime.InteropServices.ComSourceInterfaces("renlaVio.__var_INTEGER\x0\x0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("53DCA8D8-1312-4D14-B243-FF8CBDAF4182")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class var_INTEGERClass : _var_INTEGER, var_INTEGER, __var_INTEGER_Event
@@ -305,7 +305,7 @@ namespace renlaVio
     }
     #pragma warning restore 108
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("3D1FA9B5-AB3A-4CDE-8EE8-C006BF487041")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _var_STRING
@@ -326,7 +326,7 @@ namespace renlaVio
     /// </summary>
     [System.Runtime.InteropServices.ComSourceInterfaces("renlaVio.__var_STRING\x0\x0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("177835DA-0239-4AB7-8305-5388CA665A39")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class var_STRINGClass : _var_STRING, var_STRING, __var_STRING_Event
