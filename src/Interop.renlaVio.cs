@@ -669,7 +669,7 @@ namespace renlaVio {
         [DispId(1610809354)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern obj_LIST New_obj_LIST([In] [MarshalAs(UnmanagedType.BStr)] string @Filter = "");
+        public virtual extern obj_LIST New_obj_LIST([In] [MarshalAs(UnmanagedType.BStr)] string Filter = "");
         /// <summary>
         /// Creates a pipe for receiving. Omitted arguments default to MaxSlots 1000 and
         /// MaxSenderTasks 10; these defaults are compiled into each calling site, so changing them
@@ -712,7 +712,7 @@ namespace renlaVio {
         [DispId(1610809354)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        obj_LIST New_obj_LIST([In] [MarshalAs(UnmanagedType.BStr)] string @Filter = "");
+        obj_LIST New_obj_LIST([In] [MarshalAs(UnmanagedType.BStr)] string Filter = "");
         [DispId(1610809355)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
