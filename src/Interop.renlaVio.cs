@@ -34,7 +34,7 @@ namespace renlaVio {
         public int m_dwCookie;
         public void Changed()
         {
-            if (!(m_ChangedDelegate == null))
+            if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate();
             }
@@ -125,9 +125,7 @@ namespace renlaVio {
                     for (int index = 0; (index < count); index = (index + 1))
                     {
                         __var_INTEGER_SinkHelper sHelper = ((__var_INTEGER_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((((sHelper.m_ChangedDelegate != null)
-                                    && sHelper.m_ChangedDelegate.Equals(value)) 
-                                    == true))
+                        if (sHelper.m_ChangedDelegate != null && sHelper.m_ChangedDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the helper is already gone from the list while its cookie may still
@@ -185,7 +183,7 @@ namespace renlaVio {
         public int m_dwCookie;
         public void Changed()
         {
-            if (!(m_ChangedDelegate == null))
+            if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate();
             }
@@ -253,9 +251,7 @@ namespace renlaVio {
                     for (int index = 0; (index < count); index = (index + 1))
                     {
                         __var_DOUBLE_SinkHelper sHelper = ((__var_DOUBLE_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((((sHelper.m_ChangedDelegate != null)
-                                    && sHelper.m_ChangedDelegate.Equals(value)) 
-                                    == true))
+                        if (sHelper.m_ChangedDelegate != null && sHelper.m_ChangedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sHelper.m_dwCookie);
@@ -303,7 +299,7 @@ namespace renlaVio {
         public int m_dwCookie;
         public void Changed()
         {
-            if (!(m_ChangedDelegate == null))
+            if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate();
             }
@@ -369,9 +365,7 @@ namespace renlaVio {
                     for (int index = 0; (index < count); index = (index + 1))
                     {
                         __obj_LIST_SinkHelper sHelper = ((__obj_LIST_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((((sHelper.m_ChangedDelegate != null)
-                                    && sHelper.m_ChangedDelegate.Equals(value)) 
-                                    == true))
+                        if (sHelper.m_ChangedDelegate != null && sHelper.m_ChangedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sHelper.m_dwCookie);
@@ -416,7 +410,7 @@ namespace renlaVio {
         public int m_dwCookie;
         public void Changed()
         {
-            if (!(m_ChangedDelegate == null))
+            if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate();
             }
@@ -480,9 +474,7 @@ namespace renlaVio {
                     for (int index = 0; (index < count); index = (index + 1))
                     {
                         __var_STRING_SinkHelper sHelper = ((__var_STRING_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if ((((sHelper.m_ChangedDelegate != null)
-                                    && sHelper.m_ChangedDelegate.Equals(value)) 
-                                    == true))
+                        if (sHelper.m_ChangedDelegate != null && sHelper.m_ChangedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sHelper.m_dwCookie);
@@ -529,7 +521,7 @@ namespace renlaVio {
         public int m_dwCookie;
         public void Changed()
         {
-            if (!(m_ChangedDelegate == null))
+            if (m_ChangedDelegate != null)
             {
                 m_ChangedDelegate();
             }
@@ -595,9 +587,7 @@ namespace renlaVio {
                         __obj_PIPE_SinkHelper sHelper = ((__obj_PIPE_SinkHelper)(m_aEventSinkHelpers[index]));
                         // Delegates compare by Equals, so an equal delegate with the same target
                         // and method removes a helper even if it is a different delegate object.
-                        if ((((sHelper.m_ChangedDelegate != null)
-                                    && sHelper.m_ChangedDelegate.Equals(value)) 
-                                    == true))
+                        if (sHelper.m_ChangedDelegate != null && sHelper.m_ChangedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(sHelper.m_dwCookie);
