@@ -72,9 +72,9 @@ namespace renlaVio {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            Guid tmpGUID = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
             0x86, 0xC4, 0xDA, 0x75, 0x54, 0xCD, 0x79, 0x49, 0xBF, 0xBC, 0xFB, 0x6D, 0xC2, 0xA8, 0xAD, 0xC8});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out RetVal);
             m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -208,9 +208,9 @@ namespace renlaVio {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            Guid tmpGUID = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
             0xCB, 0xD8, 0x49, 0x78, 0xD6, 0xEA, 0x31, 0x44, 0x8F, 0xAE, 0x7E, 0x11, 0xA0, 0x6E, 0x82, 0x28});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out RetVal);
             m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -320,9 +320,9 @@ namespace renlaVio {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            Guid tmpGUID = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
             0xDB, 0x57, 0xD8, 0x4A, 0xD1, 0x9D, 0x03, 0x41, 0x81, 0x3D, 0xC5, 0xC6, 0x99, 0xDC, 0x52, 0x54});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out RetVal);
             m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -431,9 +431,9 @@ namespace renlaVio {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            Guid tmpGUID = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
             0xF3, 0x78, 0x35, 0x3E, 0x49, 0x3D, 0xDB, 0x4F, 0x92, 0x39, 0x4D, 0x1C, 0x5C, 0x94, 0xAA, 0xB8});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out RetVal);
             m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -542,9 +542,9 @@ namespace renlaVio {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
-            Guid tmpGUID = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
             0x4C, 0xD4, 0xFD, 0xFC, 0xB2, 0xD3, 0x34, 0x42, 0x90, 0xF9, 0x75, 0x2A, 0xA4, 0xF4, 0xAE, 0x26});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out RetVal);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out RetVal);
             m_ConnectionPoint = RetVal;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
