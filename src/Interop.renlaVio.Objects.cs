@@ -4,7 +4,7 @@
  * methods with a ComImport class that implements it. Creating the class asks COM for the object by
  * the class Guid, and every call goes through the runtime's interop layer to the native object,
  * matched by DispId. The managed types hold no fields, so search position and record contents live
- * only in the COM object. Of the three enums, only enum_TYPES appears in a shown signature.
+ * only in the COM object. Of the three enums, only enum_TYPES appears in a method signature.
  */
 namespace renlaVio
 {
@@ -435,7 +435,7 @@ namespace renlaVio
     
     /// <summary>
     /// Members start at 1, so default(enum_OPERANDS), like any unset field of this type, is 0 and
-    /// matches no name. No shown method takes this enum.
+    /// matches no name. No method takes this enum.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("769751E6-A651-409A-9CB9-1AC6CEFDCE2C")]
     public enum enum_OPERANDS
